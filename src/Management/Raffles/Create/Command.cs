@@ -30,12 +30,11 @@ public sealed class Command : IRequest<RaffleResponse>, IRafflePayload, IHasActo
 }
 
 /// <summary>
-/// The new modifiers hide same-named interface members; code reading through IRafflePrizePayload
-/// sees those, not these nullable ones.
+/// One prize entry within a draw creation, carrying the prize detail inline.
 /// </summary>
 public sealed record RafflePrizeItemCreate : IRafflePrizePayload
 {
-    public new InlinePrize? Prize { get; init; }
-    public new int? Quota { get; init; }
-    public new double? Weight { get; init; }
+    public InlinePrize? Prize { get; init; }
+    public int? Quota { get; init; }
+    public double? Weight { get; init; }
 }
