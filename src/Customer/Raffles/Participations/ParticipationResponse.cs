@@ -1,5 +1,4 @@
 using Core.Contracts;
-using Platform.Raffle.Contracts.Execution;
 
 namespace Platform.Raffle.Contracts.Customer.Raffles.Participations
 {

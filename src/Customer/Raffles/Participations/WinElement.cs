@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using System.Runtime.CompilerServices;
 
 namespace Platform.Raffle.Contracts.Customer.Raffles.Participations;
 
